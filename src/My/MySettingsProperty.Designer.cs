@@ -1,0 +1,21 @@
+using System.ComponentModel.Design;
+using System.Diagnostics;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+namespace WindowsApplication7.My
+{
+	[StandardModule]
+	[HideModuleName]
+	[DebuggerNonUserCode]
+	internal sealed class MySettingsProperty
+	{
+		[HelpKeyword("My.Settings")]
+		internal static MySettings Settings
+		{
+			get
+			{
+				return WindowsApplication7.My.MySettings.Default;
+			}
+		}
+	}
+}
