@@ -25,9 +25,9 @@ namespace WindowsApplication7
             double x9 = Conversion.Val(TextBox4.Text);
             // With zero compressors, the double division shows Infinity rather than throwing.
             TextBox1.Text = Conversions.ToString(x2 / x6);
-            // The compressor count sits above and below the line and cancels, so bore depends only
-            // on cylinders, speed and L/D. The 0.333333 exponent takes a cube root.
-            x5 = Math.Pow(x4 * x1 * x6 * Conversion.Val(TextBox8.Text) * 60d / (0.8d * x6 * x7 * x9 * 3.1415926d), 0.333333d);
+            // The flow is split among the compressors and their cylinders, so bore depends on both
+            // counts, speed and L/D. The 0.333333 exponent takes a cube root.
+            x5 = Math.Pow(x4 * x1 * 60d / (0.8d * x6 * Conversion.Val(TextBox8.Text) * x7 * x9 * 3.1415926d), 0.333333d);
             TextBox5.Text = Conversions.ToString(x5 * 1000d);
             // Stroke is bore times L/D, e.g. 100 mm × 1.2 = 120 mm.
             x8 = x5 * 1000d * x9;

@@ -43,8 +43,13 @@ namespace WindowsApplication7.Tests
             MyProject.Forms.Form5.Button1.PerformClick();
 
             Assert.Equal(119.15, double.Parse(MyProject.Forms.Form5.TextBox1.Text), 2);
-            Assert.Equal(275.08, double.Parse(MyProject.Forms.Form5.TextBox5.Text), 2);
-            Assert.Equal(330.10, double.Parse(MyProject.Forms.Form5.TextBox6.Text), 2);
+            Assert.Equal(137.54, double.Parse(MyProject.Forms.Form5.TextBox5.Text), 2);
+            Assert.Equal(165.05, double.Parse(MyProject.Forms.Form5.TextBox6.Text), 2);
+
+            // One compressor takes the whole flow, so its cylinders are wider.
+            MyProject.Forms.Form5.TextBox2.Text = "1";
+            MyProject.Forms.Form5.Button1.PerformClick();
+            Assert.Equal(173.29, double.Parse(MyProject.Forms.Form5.TextBox5.Text), 2);
         }
 
         [Fact]
