@@ -92,16 +92,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= EventHandler;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += EventHandler;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }

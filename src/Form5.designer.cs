@@ -97,16 +97,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= EventHandler;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += EventHandler;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -203,16 +202,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = TextBox3_TextChanged;
                 if (_TextBox3 != null)
                 {
-                    _TextBox3.TextChanged -= EventHandler;
+                    _TextBox3.TextChanged -= TextBox3_TextChanged;
                 }
 
                 _TextBox3 = value;
                 if (_TextBox3 != null)
                 {
-                    _TextBox3.TextChanged += EventHandler;
+                    _TextBox3.TextChanged += TextBox3_TextChanged;
                 }
             }
         }
@@ -245,16 +243,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = TextBox4_TextChanged;
                 if (_TextBox4 != null)
                 {
-                    _TextBox4.TextChanged -= EventHandler;
+                    _TextBox4.TextChanged -= TextBox4_TextChanged;
                 }
 
                 _TextBox4 = value;
                 if (_TextBox4 != null)
                 {
-                    _TextBox4.TextChanged += EventHandler;
+                    _TextBox4.TextChanged += TextBox4_TextChanged;
                 }
             }
         }
@@ -335,16 +332,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button2_Click;
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= EventHandler;
+                    _Button2.Click -= Button2_Click;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += EventHandler;
+                    _Button2.Click += Button2_Click;
                 }
             }
         }
@@ -361,16 +357,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button3_Click;
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= EventHandler;
+                    _Button3.Click -= Button3_Click;
                 }
 
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += EventHandler;
+                    _Button3.Click += Button3_Click;
                 }
             }
         }
@@ -387,16 +382,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button4_Click;
                 if (_Button4 != null)
                 {
-                    _Button4.Click -= EventHandler;
+                    _Button4.Click -= Button4_Click;
                 }
 
                 _Button4 = value;
                 if (_Button4 != null)
                 {
-                    _Button4.Click += EventHandler;
+                    _Button4.Click += Button4_Click;
                 }
             }
         }
@@ -413,16 +407,15 @@ namespace WindowsApplication7
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Label9_Click;
                 if (_Label9 != null)
                 {
-                    _Label9.Click -= EventHandler;
+                    _Label9.Click -= Label9_Click;
                 }
 
                 _Label9 = value;
                 if (_Label9 != null)
                 {
-                    _Label9.Click += EventHandler;
+                    _Label9.Click += Label9_Click;
                 }
             }
         }

@@ -343,14 +343,12 @@ namespace WindowsApplication7
 			{
 				// Detaching from the old button before attaching to the new one keeps
 				// Button1_Click wired to exactly one control. Assigning null unwires it.
-				bool hasOld = this._Button1 != null;
-				if (hasOld)
+				if (this._Button1 != null)
 				{
 					this._Button1.Click -= this.Button1_Click;
 				}
 				this._Button1 = value;
-				bool hasNew = this._Button1 != null;
-				if (hasNew)
+				if (this._Button1 != null)
 				{
 					this._Button1.Click += this.Button1_Click;
 				}
@@ -520,14 +518,12 @@ namespace WindowsApplication7
 			{
 				// The same swap pattern applies here: the TextChanged handler always follows
 				// whichever text box is current.
-				bool hasOld = this._TextBox5 != null;
-				if (hasOld)
+				if (this._TextBox5 != null)
 				{
 					this._TextBox5.TextChanged -= this.TextBox5_TextChanged_1;
 				}
 				this._TextBox5 = value;
-				bool hasNew = this._TextBox5 != null;
-				if (hasNew)
+				if (this._TextBox5 != null)
 				{
 					this._TextBox5.TextChanged += this.TextBox5_TextChanged_1;
 				}
@@ -620,14 +616,12 @@ namespace WindowsApplication7
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool hasOld = this._Button2 != null;
-				if (hasOld)
+				if (this._Button2 != null)
 				{
 					this._Button2.Click -= this.Button2_Click;
 				}
 				this._Button2 = value;
-				bool hasNew = this._Button2 != null;
-				if (hasNew)
+				if (this._Button2 != null)
 				{
 					this._Button2.Click += this.Button2_Click;
 				}
@@ -645,14 +639,12 @@ namespace WindowsApplication7
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool hasOld = this._Button3 != null;
-				if (hasOld)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click -= this.Button3_Click;
 				}
 				this._Button3 = value;
-				bool hasNew = this._Button3 != null;
-				if (hasNew)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click += this.Button3_Click;
 				}
