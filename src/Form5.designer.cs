@@ -26,29 +26,27 @@ namespace WindowsApplication7
         [DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            var list = __ENCList;
-            lock (list)
+            lock (__ENCList)
             {
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
-                    int j = 0;
-                    int num = __ENCList.Count - 1;
+                    int kept = 0;
+                    int last = __ENCList.Count - 1;
                     int i = 0;
-                    while (i <= num)
+                    while (i <= last)
                     {
-                        var liveItem = __ENCList[i];
-                        if (liveItem.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
-                            if (i != j)
-                                __ENCList[j] = __ENCList[i];
-                            j += 1;
+                            if (i != kept)
+                                __ENCList[kept] = __ENCList[i];
+                            kept += 1;
                         }
                         i += 1;
                     }
-                    __ENCList.RemoveRange(j, __ENCList.Count - j);
+                    __ENCList.RemoveRange(kept, __ENCList.Count - kept);
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
         // Form overrides dispose to clean up the component list.

@@ -78,41 +78,29 @@ namespace WindowsApplication7
 		{
 			// The form registers itself before its controls exist. The list holds weak references,
 			// so it never keeps a closed form alive.
-			Form6.__ENCAddToList(RuntimeHelpers.GetObjectValue(this));
+			Form6.__ENCAddToList(this);
 			this.InitializeComponent();
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private static void __ENCAddToList(object value)
 		{
-			List<WeakReference> list = Form6.__ENCList;
 			checked
 			{
-				lock (list)
+				lock (Form6.__ENCList)
 				{
 					// The list is compacted only when an add would force it to grow. Dead entries
 					// are dropped and live ones are packed to the front in their original order.
-					bool isFull = Form6.__ENCList.Count == Form6.__ENCList.Capacity;
-					if (isFull)
+					if (Form6.__ENCList.Count == Form6.__ENCList.Capacity)
 					{
 						int kept = 0;
-						int first = 0;
 						int last = Form6.__ENCList.Count - 1;
-						int index = first;
-						while (true)
+						int index = 0;
+						while (index <= last)
 						{
-							int current = index;
-							int limit = last;
-							if (current > limit)
+							if (Form6.__ENCList[index].IsAlive)
 							{
-								break;
-							}
-							WeakReference weakReference = Form6.__ENCList[index];
-							bool isAlive = weakReference.IsAlive;
-							if (isAlive)
-							{
-								bool moved = index != kept;
-								if (moved)
+								if (index != kept)
 								{
 									// Live entries are copied forward over dead ones, so the first
 									// kept entries hold every live reference after the loop.
@@ -128,7 +116,7 @@ namespace WindowsApplication7
 						// capacity is full.
 						Form6.__ENCList.Capacity = Form6.__ENCList.Count;
 					}
-					Form6.__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+					Form6.__ENCList.Add(new WeakReference(value));
 				}
 			}
 		}
@@ -140,8 +128,7 @@ namespace WindowsApplication7
 			{
 				// Components are disposed only on an explicit Dispose. The finally block ensures
 				// the base form is disposed even if that throws.
-				bool disposeComponents = disposing && this.components != null;
-				if (disposeComponents)
+				if (disposing && this.components != null)
 				{
 					this.components.Dispose();
 				}
