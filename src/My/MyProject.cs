@@ -50,8 +50,7 @@ namespace WindowsApplication7.My
 			[DebuggerHidden]
 			private static T Create__Instance__<T>(T Instance) where T : Form, new()
 			{
-				bool needsNew = Instance == null || Instance.IsDisposed;
-				if (needsNew)
+				if (Instance == null || Instance.IsDisposed)
 				{
 					return new T();
 				}

@@ -7,8 +7,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 namespace WindowsApplication7.My
 {
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
@@ -19,33 +17,20 @@ namespace WindowsApplication7.My
 
 		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		public static MySettings Default
 		{
 			get
 			{
-				bool needsHandler = !WindowsApplication7.My.MySettings.addedHandler;
-				if (needsHandler)
+				if (!WindowsApplication7.My.MySettings.addedHandler)
 				{
-					object obj = WindowsApplication7.My.MySettings.addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					bool lockTaken = false;
-					try
+					lock (WindowsApplication7.My.MySettings.addedHandlerLockObject)
 					{
-						Monitor.Enter(obj, ref lockTaken);
-						bool stillNeedsHandler = !WindowsApplication7.My.MySettings.addedHandler;
-						if (stillNeedsHandler)
+						if (!WindowsApplication7.My.MySettings.addedHandler)
 						{
 							WindowsApplication7.My.MyProject.Application.Shutdown += new ShutdownEventHandler(WindowsApplication7.My.MySettings.AutoSaveSettings);
 							WindowsApplication7.My.MySettings.addedHandler = true;
-						}
-					}
-					finally
-					{
-						if (lockTaken)
-						{
-							Monitor.Exit(obj);
 						}
 					}
 				}
@@ -73,8 +58,7 @@ namespace WindowsApplication7.My
 		[DebuggerNonUserCode]
 		private static void AutoSaveSettings(object sender, EventArgs e)
 		{
-			bool saveMySettingsOnExit = WindowsApplication7.My.MyProject.Application.SaveMySettingsOnExit;
-			if (saveMySettingsOnExit)
+			if (WindowsApplication7.My.MyProject.Application.SaveMySettingsOnExit)
 			{
 				WindowsApplication7.My.MySettingsProperty.Settings.Save();
 			}

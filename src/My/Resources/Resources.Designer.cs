@@ -22,8 +22,7 @@ namespace WindowsApplication7.My.Resources
 		{
 			get
 			{
-				bool notCreated = object.ReferenceEquals(WindowsApplication7.My.Resources.Resources.resourceMan, null);
-				if (notCreated)
+				if (object.ReferenceEquals(WindowsApplication7.My.Resources.Resources.resourceMan, null))
 				{
 					ResourceManager resourceManager = new ResourceManager("WindowsApplication7.Resources", typeof(WindowsApplication7.My.Resources.Resources).Assembly);
 					WindowsApplication7.My.Resources.Resources.resourceMan = resourceManager;
